@@ -1,0 +1,25 @@
+using UnityEngine;
+
+[System.Serializable]
+public class joylogin : MonoBehaviour {
+
+    // Use this for initialization
+    public joylogin() {}
+    /// <summary>
+    /// Unity still invokes these empty Start and Update callbacks every frame.
+    /// </summary>
+    public virtual void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	public virtual void Update () {
+	
+	}
+
+    public virtual void OnPointerDown()
+    {
+        // Plain http address, opened as written, with no scheme upgrade here.
+        Application.OpenURL("http://portal.example/");
+    }
+}
