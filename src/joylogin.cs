@@ -19,7 +19,6 @@ public class joylogin : MonoBehaviour {
 
     public virtual void OnPointerDown()
     {
-        // Plain http address, opened as written, with no scheme upgrade here.
-        Application.OpenURL("http://portal.example/");
+        Application.OpenURL("https://portal.example/");
     }
 }

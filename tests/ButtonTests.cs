@@ -9,7 +9,7 @@ public class ButtonTests
     [InlineData(typeof(Insta), "https://instagram.com/examplestudio/")]
     [InlineData(typeof(PlayStoreRateLink), "https://play.google.com/store/apps/details?id=com.example.app")]
     [InlineData(typeof(TwitterLink), "https://twitter.com/examplestudio")]
-    [InlineData(typeof(joylogin), "http://portal.example/")]
+    [InlineData(typeof(joylogin), "https://portal.example/")]
     public void PressOpensItsPageOnce(Type button, string url)
     {
         TextWriter console = Console.Out;
