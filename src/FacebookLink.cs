@@ -4,7 +4,6 @@ using UnityEngine;
 public class FacebookLink : MonoBehaviour {
 
     // Use this for initialization
-    public FacebookLink() {}
     public virtual void Start () {
 	
 	}

@@ -8,7 +8,6 @@ using UnityEngine;
 public class Insta : MonoBehaviour {
 
     // Use this for initialization
-    public Insta() {}
     public virtual void Start () {
 	
 	}

@@ -4,7 +4,6 @@ using UnityEngine;
 public class PlayStoreRateLink : MonoBehaviour {
 
     // Use this for initialization
-    public PlayStoreRateLink() {}
     public virtual void Start () {
 	
 	}

@@ -4,7 +4,6 @@ using UnityEngine;
 public class TwitterLink : MonoBehaviour {
 
     // Use this for initialization
-    public TwitterLink() {}
     public virtual void Start () {
 	
 	}

@@ -4,7 +4,6 @@ using UnityEngine;
 public class joylogin : MonoBehaviour {
 
     // Use this for initialization
-    public joylogin() {}
     /// <summary>
     /// Unity still invokes these empty Start and Update callbacks every frame.
     /// </summary>
